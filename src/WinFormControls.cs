@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Controls;
 using System.Windows.Shapes;
 using System.Windows.Forms;
+using Path = System.IO.Path;
 
 namespace SPATHAUI
 {
